@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
+using System.Threading;
 using Rendario.Stitching.Types;
 
 namespace Rendario.Applications.Perseus.Interfaces
@@ -18,11 +19,7 @@ namespace Rendario.Applications.Perseus.Interfaces
 		// these are really the tile registrations, the TileLayers just store the results of the tile registration in the StitchingDataStore
 		[DataMember] private TileRegistrationCollection registrations;
 
-		/// <summary>
-		/// The lazy create is not atomic; two threads reading at once may get different lock
-		/// objects.
-		/// </summary>
-		public object SyncObject => syncObject ?? (syncObject = new object());
+		public object SyncObject => LazyInitializer.EnsureInitialized(ref syncObject);
 
 		#region public interface
 
