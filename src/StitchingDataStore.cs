@@ -136,6 +136,11 @@ namespace Rendario.Applications.Perseus.Interfaces
 			{
 				Registrations.Remove(registration.ReferenceTile, registration.Tile);
 			}
+
+			// The kept registrations move with the tiles when growing or shrinking left or up.
+			int columnOffset = left ? newColumns - columns : 0;
+			int rowOffset = up ? newRows - rows : 0;
+			Registrations = Registrations.CreateMoved(columnOffset, rowOffset);
 		}
 
 		public void MoveTile(int oldRow, int oldColumn, string oldFilename,

@@ -73,13 +73,13 @@ namespace Rendario.Applications.Perseus.Interfaces.Tests
 		}
 
 		[Fact]
-		public void ResizeShrinkingColumnsFromTheLeftKeepsOnlyRegistrationsInsideTheLastColumns()
+		public void ResizeShrinkingColumnsFromTheLeftKeepsOnlyRegistrationsInsideTheLastColumnsAndMovesThem()
 		{
 			StitchingDataStore store = CreateStore(5, 2, "0,1", "0,2", "0,3", "1,4");
 
 			store.Resize(2, 5, 2, 3, true, false);
 
-			Assert.Equal(new[] { "0,3<0,2", "1,4<1,3" }, Describe(store));
+			Assert.Equal(new[] { "0,1<0,0", "1,2<1,1" }, Describe(store));
 			Assert.Equal(3, store.TileSet.Columns);
 			Assert.Equal("r0c2.tif", store.TileSet[0, 0]);
 		}
@@ -96,13 +96,14 @@ namespace Rendario.Applications.Perseus.Interfaces.Tests
 		}
 
 		[Fact]
-		public void ResizeGrowingKeepsEveryRegistration()
+		public void ResizeGrowingLeftAndUpKeepsEveryRegistrationAndMovesItWithItsTile()
 		{
 			StitchingDataStore store = CreateStore(3, 2, "0,1", "1,2");
 
 			store.Resize(2, 3, 4, 5, true, true);
 
-			Assert.Equal(new[] { "0,1<0,0", "1,2<1,1" }, Describe(store));
+			Assert.Equal(new[] { "2,3<2,2", "3,4<3,3" }, Describe(store));
+			Assert.Equal("r0c1.tif", store.TileSet[2, 3]);
 			Assert.Equal(5, store.TileSet.Columns);
 			Assert.Equal(4, store.TileSet.Rows);
 		}
