@@ -64,64 +64,62 @@ namespace Rendario.Applications.Perseus.Interfaces
 			if (newColumns < columns || newRows < rows)
 			{
 				// remove all the registrations with a tile or reference tile outside the (new) bounds
-				int fromRow;
-				// Despite the names, fromRow and toRow bound tile Columns, and fromColumn and
-				// toColumn bound tile Rows.
-				int toRow;
+				int fromColumn;
+				int toColumn;
 				if (newColumns < columns)
 				{
 					if (left)
 					{
 						// Shrinking from the left keeps the last columns; e.g. 5 to 3 keeps
 						// columns 2 to 4.
-						fromRow = columns - newColumns;
-						toRow = columns - 1;
-					}
-					else
-					{
-						fromRow = 0;
-						toRow = newColumns - 1;
-					}
-				}
-				else
-				{
-					fromRow = 0;
-					toRow = newColumns - 1;
-				}
-
-				int fromColumn;
-				int toColumn;
-				if (newRows < rows)
-				{
-					if (up)
-					{
-						fromColumn = rows - newRows;
-						toColumn = rows - 1;
+						fromColumn = columns - newColumns;
+						toColumn = columns - 1;
 					}
 					else
 					{
 						fromColumn = 0;
-						toColumn = newRows - 1;
+						toColumn = newColumns - 1;
 					}
 				}
 				else
 				{
 					fromColumn = 0;
-					toColumn = newRows - 1;
+					toColumn = newColumns - 1;
+				}
+
+				int fromRow;
+				int toRow;
+				if (newRows < rows)
+				{
+					if (up)
+					{
+						fromRow = rows - newRows;
+						toRow = rows - 1;
+					}
+					else
+					{
+						fromRow = 0;
+						toRow = newRows - 1;
+					}
+				}
+				else
+				{
+					fromRow = 0;
+					toRow = newRows - 1;
 				}
 
 				// A registration stays only if both the tile and its reference tile are inside the
 				// kept range.
 				foreach (TileRegistration registration in Registrations)
 				{
-					if (registration.Tile.Row >= fromColumn
-					    && registration.Tile.Row <= toColumn
-					    && registration.Tile.Column >= fromRow
-					    && registration.Tile.Column <= toRow
-					    && registration.ReferenceTile.Row >= fromColumn
-					    && registration.ReferenceTile.Row <= toColumn
-					    && registration.ReferenceTile.Column >= fromRow
-					    && registration.ReferenceTile.Column <= toRow)
+					if (registration.Tile.Row >= fromRow
+					    && registration.Tile.Row <= toRow
+					    && registration.Tile.Column >= fromColumn
+					    && registration.Tile.Column <= toColumn
+					    && registration.ReferenceTile.Row >= fromRow
+					    && registration.ReferenceTile.Row <= toRow
+					    && registration.ReferenceTile.Column >= fromColumn
+					    && registration.ReferenceTile.Column <= toColumn)
 					{
 						continue;
 					}
