@@ -19,7 +19,7 @@ namespace Rendario.Applications.Perseus.Interfaces
 		IHistogram GetHistogram(Guid channelGuid);
 
 		/// <summary>
-		///     Neither a <see cref="TileLayer"/>, an channel nor the histogram can be locked, while this method is invoked
+		///     Neither a <see cref="TileLayer"/>, a channel nor the histogram can be locked, while this method is invoked
 		/// </summary>
 		IHistogram GetOrCreateHistogram(Guid channelGuid);
 		/// <summary>

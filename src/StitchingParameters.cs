@@ -19,7 +19,7 @@ namespace Rendario.Applications.Perseus.Interfaces
 		public int PlaneIndex { get; set; }
 
 		/// <summary>
-		/// time frame of the the layer to be stitched; 0 can be used for a time independent layer
+		/// time frame of the layer to be stitched; 0 can be used for a time independent layer
 		/// </summary>
 		public int TimeFrame { get; set; }
 
@@ -34,7 +34,7 @@ namespace Rendario.Applications.Perseus.Interfaces
 		public string ProjectLocation { get; set; }
 		
 		/// <summary>
-		///		indicates whether the overlapping overlapping tile borders are to be blended
+		///		indicates whether the overlapping tile borders are to be blended
 		/// </summary>
 		public bool BlendTiles { get; set; }
 		
